@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace Nordatia
+{
+public class ShowSplashAd : MonoBehaviour {
+}
+}
