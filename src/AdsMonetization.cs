@@ -98,6 +98,7 @@ namespace Nordatia
         }
         public void RevieLife()
         {
+            rewardedVideobonusState = RewardedVideoBonus.Revive;
             if (rewardedadsClass != null)
                 rewardedadsClass.Get1000CoinsXRewardedVideo();
         }

@@ -33,6 +33,7 @@ public class InterStitialAd : MonoBehaviour {
             if (interstitial.IsLoaded())
             {
                 interstitial.Show();
+                interstitial.Destroy();
                 RequestInterstitial();
             }
 

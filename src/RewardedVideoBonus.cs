@@ -3,6 +3,7 @@ namespace Nordatia
 public enum RewardedVideoBonus {
     Coins_1000,
     Double_Up_Coins,
-    Lvl_Lost_DoubleUp
+    Lvl_Lost_DoubleUp,
+    Revive
 }
 }

@@ -20,7 +20,7 @@ namespace UnityEngine
             (obj as GameObject)?.SendMessage("OnDisable");
         }
 
-        // The stand-in unloads no scene, so there is nothing to keep.
+        // No scene is unloaded here.
         public static void DontDestroyOnLoad(Object target)
         {
         }
@@ -70,7 +70,6 @@ namespace UnityEngine
 
 namespace UnityEngine.Events
 {
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 }
 
 namespace UnityEngine.SceneManagement
@@ -86,6 +85,6 @@ namespace UnityEngine.SceneManagement
     // No scene is loaded here, so nothing raises sceneLoaded.
     public static class SceneManager
     {
-        public static UnityEngine.Events.UnityAction<Scene, LoadSceneMode> sceneLoaded;
+        public static System.Action<Scene, LoadSceneMode> sceneLoaded;
     }
 }

@@ -56,7 +56,7 @@ public class AdsTests
     {
         ads.ShoWInterStitial();
         scene.SendMessage("OnApplicationQuit");
-        Assert.Equal("shown loaded destroyed", Said("interstitial YOUR_INTERSTITIAL_AD_UNIT_ID"));
+        Assert.Equal("shown destroyed loaded destroyed", Said("interstitial YOUR_INTERSTITIAL_AD_UNIT_ID"));
 
         ads.itnerStitialAd = null;
         ads.RetryInterStital();
@@ -79,6 +79,7 @@ public class AdsTests
     public void RevieLifeShowsTheVideoOnlyWithARewardedAd()
     {
         ads.RevieLife();
+        Assert.Equal(RewardedVideoBonus.Revive, ads.rewardedVideobonusState);
         Assert.Equal("shown loaded", Said(Rewarded));
 
         ads.rewardedadsClass = null;
