@@ -76,7 +76,7 @@ namespace Nordatia
         }
 
 
-        void SceneChanged(Scene arg0, LoadSceneMode arg1)
+        void SceneChanged(Scene scene, LoadSceneMode mode)
         {
         }
 
